@@ -2,7 +2,7 @@ namespace SilverlightApplication80.Web {
 
     #region Contexts
     
-    public class TestModelContainer : global::System.Data.Objects.ObjectContext {
+    public class TestModelContainer : global::System.Data.Entity.Core.Objects.ObjectContext {
         #region Constructors
     
         /// <summary>
@@ -24,7 +24,7 @@ namespace SilverlightApplication80.Web {
         /// <summary>
         /// Initializes a new TestModelContainer object.
         /// </summary>
-        public TestModelContainer(global::System.Data.EntityClient.EntityConnection connection) : 
+        public TestModelContainer(global::System.Data.Entity.Core.EntityClient.EntityConnection connection) : 
                 base(connection, "TestModelContainer") {
             this.ContextOptions.LazyLoadingEnabled = true;
         }
